@@ -1,3 +1,5 @@
+using webservices.clean_address.com;
+
 [System.Diagnostics.DebuggerStepThrough()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Web.Services.WebServiceBindingAttribute(Name="CLNBatchSoap", Namespace="http://webservice.clean-address.com/CLNVerify/")]

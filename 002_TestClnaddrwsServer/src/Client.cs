@@ -1,4 +1,5 @@
 using System;
+using webservices.clean_address.com;
 
 namespace TestClnaddrwsServer {
 
@@ -50,8 +51,8 @@ namespace TestClnaddrwsServer {
 		parm.OutputAddressWithCompanyNameAttention = "false" ; 
 
 		// Change output format <true, false>
-		parm.CountryReturnType = CountryReturnType.TWO_CHAR;
-		parm.PreferredLanguage = PreferredLanguageType.LANG_ENGLISH;
+		parm.CountryReturnType = CountryReturnType.ISO_2;
+		parm.PreferredLanguage = PreferredLanguageType.ENGLISH;
 		// Caps the suggestions returned in SuggestionList at 10; VerboseSuggestList and
 		// IncludeSuggestHeader shape that same text.
 		parm.ErrorSuggestCount = "10";
