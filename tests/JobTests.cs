@@ -48,18 +48,37 @@ public class JobTests {
         Assert.Contains("Protocol=http, Host=localhost, Port=8097", RunClient());
     }
 
-    [Fact]
-    public void AsynchronousCallsReturnTheBatchInOrder() {
+    static AddressIn[] Batch() {
         AddressIn first = new AddressIn();
         first.RecordID = "1";
         first.AddressLine1 = "1 first st";
         AddressIn second = new AddressIn();
         second.RecordID = "2";
         second.AddressLine1 = "2 second ave";
-        AddressIn[] batch = new AddressIn[] { first, second };
-        Parameters parameters = new Parameters();
-        parameters.AlwaysUpperCase = "false";
+        return new AddressIn[] { first, second };
+    }
 
+    [Fact]
+    public void SynchronousCallReturnsTheBatchInOrder() {
+        Service service = StartService();
+        try {
+            string campaignID = "sync", errorMessage;
+            long resultCount;
+            AddressOut[] results;
+            Assert.Equal(0, new CLNBatch("http", "localhost", "8097").CLNVerify(new Authentication(), ref campaignID,
+                new Parameters(), 2, Batch(), out errorMessage, out resultCount, out results));
+            Assert.Equal("sync", campaignID);
+            Assert.Equal(2, resultCount);
+            Assert.Equal(new[] { "1 First St", "2 Second Ave" }, Array.ConvertAll(results, result => result.AddressLine1));
+        } finally {
+            service.Stop();
+        }
+    }
+
+    [Fact]
+    public void AsynchronousCallsReturnTheBatchInOrder() {
+        AddressIn[] batch = Batch();
+        Parameters parameters = new Parameters();
         Service service = StartService();
         try {
             CLNBatch proxy = new CLNBatch("http", "localhost", "8097");
