@@ -14,12 +14,12 @@ namespace TestClnaddrwsServer {
 		// source.
 		CLNBatch c=new CLNBatch(Protocol, Host, Port);
 		
-		System.String sUniqueID = "test";
-		// requestID and sUniqueID travel with the request; sUniqueID is passed by ref, so the
+		System.String campaignID = "test";
+		// addressCount and campaignID travel with the request; campaignID is passed by ref, so the
 		// service may replace "test".
-		System.Int64 requestID = 1;
-		System.Int64 execTime = 0;
-		System.Int64 retGet = 0;
+		System.Int64 addressCount = 1;
+		System.Int64 resultCount = 0;
+		System.Int64 returnCode = 0;
 
 		Authentication auth= new Authentication ();
 		auth.CustomerID = 1 ;
@@ -91,13 +91,13 @@ namespace TestClnaddrwsServer {
 		// the output lines.
 		try {
 			/* Main function call                                                                                 */
-			retGet = c.CLNVerify(auth, 
-			ref sUniqueID, 
+			returnCode = c.CLNVerify(auth, 
+			ref campaignID, 
 			parm, 
-			requestID, 
+			addressCount, 
 			addrsIn, 
 			out sErrorStr, 
-			out execTime, 
+			out resultCount, 
 			out addrsOut);
 		}
 		catch(System.Exception e) {
@@ -110,7 +110,7 @@ namespace TestClnaddrwsServer {
 		
 		System.Console.WriteLine("CLEAN_Address - .NET sample");
 		System.Console.WriteLine("");
-		System.Console.WriteLine("\n Proxy Request Return Code: " + retGet);
+		System.Console.WriteLine("\n Proxy Request Return Code: " + returnCode);
 		System.Console.WriteLine("");
 		
 		// Indexing addrsOut[0] assumes the service returned at least one result; a null or empty
