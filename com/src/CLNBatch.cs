@@ -14,17 +14,16 @@ public class CLNBatch : System.Web.Services.Protocols.SoapHttpClientProtocol {
     }
     
     public CLNBatch(string Protocol, string Host, string Port) {
-        if ((System.String.IsNullOrEmpty(Protocol) == true)) {
+        if (System.String.IsNullOrEmpty(Protocol)) {
             Protocol = "http";
         }
-        if ((System.String.IsNullOrEmpty(Host) == true)) {
+        if (System.String.IsNullOrEmpty(Host)) {
             Host = "localhost";
         }
-        if ((System.String.IsNullOrEmpty(Port) == true)) {
+        if (System.String.IsNullOrEmpty(Port)) {
             Port = "8097";
         }
-        this.Url = ((((Protocol + "://") 
-                    + (Host + (":" + (Port + "/CLNVerify"))))));
+        this.Url = Protocol + "://" + Host + ":" + Port + "/CLNVerify";
     }
 
     /// <remarks/>
